@@ -7,7 +7,6 @@ namespace AccDBWindow
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using ADODB;
     using DAO;
     using Microsoft.Office.Interop.Access;
 
@@ -16,6 +15,8 @@ namespace AccDBWindow
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class frmDBWindow : System.Windows.Forms.Form
     {
+
+        private System.ComponentModel.IContainer components;
 
         //Das Formular überschreibt den Löschvorgang, um die Komponentenliste zu bereinigen.
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -34,6 +35,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.SplitContainer _SplitContainer1;
+
         internal virtual System.Windows.Forms.SplitContainer SplitContainer1
         {
             get
@@ -50,8 +53,10 @@ namespace AccDBWindow
         //Für Windows Form-Designer ist folgende Prozedur erforderlich
         //Sie kann mit dem Windows Form-Designer bearbeitet werden. 
         //Verwenden Sie nicht den Code-Editor zur Bearbeitung.
+        //Ältere Fassung des Layouts, umbenannt und nicht aufgerufen: das Formular ruft InitializeComponent
+        //aus frmDBWindow.Designer.cs auf.
         [System.Diagnostics.DebuggerStepThrough()]
-        private void InitializeComponent()
+        private void InitializeComponentAlt()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDBWindow));
@@ -724,6 +729,8 @@ namespace AccDBWindow
             this.PerformLayout();
         }
 
+        private System.Windows.Forms.Button _btnTables;
+
         internal virtual System.Windows.Forms.Button btnTables
         {
             get
@@ -745,6 +752,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnQuerys;
 
         internal virtual System.Windows.Forms.Button btnQuerys
         {
@@ -768,6 +777,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _btnModules;
+
         internal virtual System.Windows.Forms.Button btnModules
         {
             get
@@ -789,6 +800,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnScripts;
 
         internal virtual System.Windows.Forms.Button btnScripts
         {
@@ -812,6 +825,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _btnPages;
+
         internal virtual System.Windows.Forms.Button btnPages
         {
             get
@@ -833,6 +848,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnReports;
 
         internal virtual System.Windows.Forms.Button btnReports
         {
@@ -856,6 +873,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _btnForms;
+
         internal virtual System.Windows.Forms.Button btnForms
         {
             get
@@ -877,6 +896,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.GroupBox _GroupBox1;
 
         internal virtual System.Windows.Forms.GroupBox GroupBox1
         {
@@ -900,6 +921,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ImageList _ImageList1;
+
         internal virtual System.Windows.Forms.ImageList ImageList1
         {
             get
@@ -912,6 +935,8 @@ namespace AccDBWindow
                 _ImageList1 = value;
             }
         }
+
+        private System.Windows.Forms.Button _Button2;
 
         internal virtual System.Windows.Forms.Button Button2
         {
@@ -935,6 +960,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _Button1;
+
         internal virtual System.Windows.Forms.Button Button1
         {
             get
@@ -956,6 +983,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnDelete;
 
         internal virtual System.Windows.Forms.Button btnDelete
         {
@@ -983,6 +1012,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolTip _ToolTip1;
+
         internal virtual System.Windows.Forms.ToolTip ToolTip1
         {
             get
@@ -995,6 +1026,8 @@ namespace AccDBWindow
                 _ToolTip1 = value;
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox1;
 
         internal virtual System.Windows.Forms.TextBox TextBox1
         {
@@ -1009,6 +1042,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.TextBox _TextBox2;
+
         internal virtual System.Windows.Forms.TextBox TextBox2
         {
             get
@@ -1021,6 +1056,8 @@ namespace AccDBWindow
                 _TextBox2 = value;
             }
         }
+
+        private System.Windows.Forms.Button _btnNew;
 
         internal virtual System.Windows.Forms.Button btnNew
         {
@@ -1048,6 +1085,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _btnEntwurf;
+
         internal virtual System.Windows.Forms.Button btnEntwurf
         {
             get
@@ -1073,6 +1112,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnOeffnen;
 
         internal virtual System.Windows.Forms.Button btnOeffnen
         {
@@ -1100,6 +1141,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ContextMenuStrip _ContextMenuStrip1;
+
         internal virtual System.Windows.Forms.ContextMenuStrip ContextMenuStrip1
         {
             get
@@ -1121,6 +1164,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _ÖffnenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem ÖffnenToolStripMenuItem
         {
@@ -1144,6 +1189,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _EntwurfsansichtToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem EntwurfsansichtToolStripMenuItem
         {
             get
@@ -1165,6 +1212,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _DruckenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem DruckenToolStripMenuItem
         {
@@ -1188,6 +1237,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _SeitenansichtToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem SeitenansichtToolStripMenuItem
         {
             get
@@ -1210,6 +1261,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator1;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator1
         {
             get
@@ -1222,6 +1275,8 @@ namespace AccDBWindow
                 _ToolStripSeparator1 = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _AusschneidenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem AusschneidenToolStripMenuItem
         {
@@ -1245,6 +1300,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _KopierenToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem KopierenToolStripMenuItem
         {
             get
@@ -1267,6 +1324,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator2;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator2
         {
             get
@@ -1279,6 +1338,8 @@ namespace AccDBWindow
                 _ToolStripSeparator2 = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _SpeichernunterToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem SpeichernunterToolStripMenuItem
         {
@@ -1302,6 +1363,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _LöschenToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem LöschenToolStripMenuItem
         {
             get
@@ -1323,6 +1386,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _UmbenennenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem UmbenennenToolStripMenuItem
         {
@@ -1346,6 +1411,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator3;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator3
         {
             get
@@ -1358,6 +1425,8 @@ namespace AccDBWindow
                 _ToolStripSeparator3 = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _EigenschaftenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem EigenschaftenToolStripMenuItem
         {
@@ -1381,6 +1450,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _AusfToolStripMenuItem1;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem AusfToolStripMenuItem1
         {
             get
@@ -1403,6 +1474,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator4;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator4
         {
             get
@@ -1416,6 +1489,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _AnsichtToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem AnsichtToolStripMenuItem
         {
             get
@@ -1428,6 +1503,8 @@ namespace AccDBWindow
                 _AnsichtToolStripMenuItem = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _ListeToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem ListeToolStripMenuItem
         {
@@ -1451,6 +1528,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _DetailsToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem DetailsToolStripMenuItem
         {
             get
@@ -1473,6 +1552,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator5;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator5
         {
             get
@@ -1485,6 +1566,8 @@ namespace AccDBWindow
                 _ToolStripSeparator5 = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _VisualBasicToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem VisualBasicToolStripMenuItem
         {
@@ -1508,6 +1591,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _WebseitenvorschauToolStripMenuItem;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem WebseitenvorschauToolStripMenuItem
         {
             get
@@ -1520,6 +1605,8 @@ namespace AccDBWindow
                 _WebseitenvorschauToolStripMenuItem = value;
             }
         }
+
+        private System.Windows.Forms.ToolStripMenuItem _EinfuegenToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem EinfuegenToolStripMenuItem
         {
@@ -1543,6 +1630,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator6;
+
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator6
         {
             get
@@ -1555,6 +1644,8 @@ namespace AccDBWindow
                 _ToolStripSeparator6 = value;
             }
         }
+
+        private System.Windows.Forms.Button _btnDatenbankdiagramme;
 
         internal virtual System.Windows.Forms.Button btnDatenbankdiagramme
         {
@@ -1578,6 +1669,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _TriggerToolStripMenutem1;
+
         internal virtual System.Windows.Forms.ToolStripMenuItem TriggerToolStripMenutem1
         {
             get
@@ -1599,6 +1692,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.Button _btnOptionen;
 
         internal virtual System.Windows.Forms.Button btnOptionen
         {
@@ -1622,6 +1717,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.Button _btnRefresh;
+
         internal virtual System.Windows.Forms.Button btnRefresh
         {
             get
@@ -1643,6 +1740,8 @@ namespace AccDBWindow
                 }
             }
         }
+
+        private System.Windows.Forms.ListView _ListView1;
 
         internal virtual System.Windows.Forms.ListView ListView1
         {
@@ -1676,6 +1775,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ColumnHeader _ColumnHeader1;
+
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader1
         {
             get
@@ -1688,6 +1789,8 @@ namespace AccDBWindow
                 _ColumnHeader1 = value;
             }
         }
+
+        private System.Windows.Forms.ColumnHeader _ColumnHeader2;
 
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader2
         {
@@ -1702,6 +1805,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ColumnHeader _ColumnHeader3;
+
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader3
         {
             get
@@ -1715,6 +1820,8 @@ namespace AccDBWindow
             }
         }
 
+        private System.Windows.Forms.ColumnHeader _ColumnHeader4;
+
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader4
         {
             get
@@ -1727,6 +1834,8 @@ namespace AccDBWindow
                 _ColumnHeader4 = value;
             }
         }
+
+        private System.Windows.Forms.ColumnHeader _ColumnHeader5;
 
         internal virtual System.Windows.Forms.ColumnHeader ColumnHeader5
         {
