@@ -14,10 +14,13 @@ namespace AccDBWindow.Tests
     {
         internal static readonly string Datenbank = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Testdatenbank.txt");
 
-        internal static frmDBWindow Fenster()
+        internal static frmDBWindow Fenster(Microsoft.Office.Interop.Access.Application access = null)
         {
-            Microsoft.Office.Interop.Access.Application access = new Microsoft.Office.Interop.Access.Application();
-            access.OpenCurrentDatabase(Datenbank);
+            if (access == null)
+            {
+                access = new Microsoft.Office.Interop.Access.Application();
+                access.OpenCurrentDatabase(Datenbank);
+            }
             frmDBWindow fenster = new frmDBWindow(access);
             fenster.Show();
             return fenster;
