@@ -312,16 +312,24 @@ namespace AccDBWindow
 
         // --- Befehle auf dem ausgewählten Objekt ---
 
-        //Wählt das Objekt im Datenbankfenster von Access aus und führt den Befehl darauf aus.
-        private void ObjektBefehl(AcCommand befehl)
+        //Wählt das ausgewählte Objekt auch im Datenbankfenster von Access aus; false, wenn keines ausgewählt ist.
+        private bool ObjektAuswaehlen()
         {
             string strName = this.AusgewaehltesObjekt();
             if (strName == null)
             {
-                return;
+                return false;
             }
             this.oAccess.DoCmd.SelectObject(this.aktObjektTyp, strName, true);
-            this.oAccess.DoCmd.RunCommand(befehl);
+            return true;
+        }
+
+        private void ObjektBefehl(AcCommand befehl)
+        {
+            if (this.ObjektAuswaehlen())
+            {
+                this.oAccess.DoCmd.RunCommand(befehl);
+            }
         }
 
         private void btnEntwurf_Click(object sender, EventArgs e)
@@ -351,13 +359,10 @@ namespace AccDBWindow
 
         private void DruckenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string strName = this.AusgewaehltesObjekt();
-            if (strName == null)
+            if (this.ObjektAuswaehlen())
             {
-                return;
+                this.oAccess.DoCmd.PrintOut();
             }
-            this.oAccess.DoCmd.SelectObject(this.aktObjektTyp, strName, true);
-            this.oAccess.DoCmd.PrintOut();
         }
 
         private void VisualBasicToolStripMenuItem_Click(object sender, EventArgs e)

@@ -65,24 +65,28 @@ namespace AccDBWindow.Tests
             }
         }
 
+        private static void BildUndTypPruefen(frmDBWindow f, (string name, string bild, string typ)[] erwartet)
+        {
+            foreach (var (name, bild, typ) in erwartet)
+            {
+                ListViewItem eintrag = Hilfe.Eintrag(f, name);
+                Assert.Equal(bild, eintrag.ImageKey);
+                Assert.Equal(typ, eintrag.SubItems[4].Text);
+            }
+        }
+
         [Fact]
         public void Tabellen_BildUndTypNachVerknuepfung_BeschreibungUndDaten()
         {
             using (frmDBWindow f = Hilfe.Fenster())
             {
-                var erwartet = new[]
+                BildUndTypPruefen(f, new[]
                 {
                     ("Kunden", "Tabellen.ico", "Tabelle"),
                     ("Texte", "TblVerkText.ico", "Verknüpfte Tabelle (Text)"),
                     ("Lager", "TblVerkAcc.ico", "Verknüpfte Tabelle (Access)"),
                     ("Preise", "TblVerkExcel.ico", "Verknüpfte Tabelle (Excel)"),
-                };
-                foreach (var (name, bild, typ) in erwartet)
-                {
-                    ListViewItem eintrag = Hilfe.Eintrag(f, name);
-                    Assert.Equal(bild, eintrag.ImageKey);
-                    Assert.Equal(typ, eintrag.SubItems[4].Text);
-                }
+                });
 
                 ListViewItem kunden = Hilfe.Eintrag(f, "Kunden");
                 Assert.Equal("Alle Kunden", kunden.SubItems[1].Text);
@@ -99,7 +103,7 @@ namespace AccDBWindow.Tests
             using (frmDBWindow f = Hilfe.Fenster())
             {
                 f.btnQuerys.PerformClick();
-                var erwartet = new[]
+                BildUndTypPruefen(f, new[]
                 {
                     ("Auswahl", "Query.ico", "Auswahlabfrage"),
                     ("Kreuz", "qryKreuz.ico", "Kreuztabellenabfrage"),
@@ -108,13 +112,7 @@ namespace AccDBWindow.Tests
                     ("Anfuegen", "qryAnfuege.ico", "Anfügeabfrage"),
                     ("Erstellen", "qryNewTable.ico", "Tabellenerstellungsabfrage"),
                     ("Vereinigen", "qryUnion.ico", "Union-Abfrage"),
-                };
-                foreach (var (name, bild, typ) in erwartet)
-                {
-                    ListViewItem eintrag = Hilfe.Eintrag(f, name);
-                    Assert.Equal(bild, eintrag.ImageKey);
-                    Assert.Equal(typ, eintrag.SubItems[4].Text);
-                }
+                });
                 Assert.Equal("Kunden nach Ort", Hilfe.Eintrag(f, "Auswahl").SubItems[1].Text);
             }
         }
