@@ -199,7 +199,7 @@ namespace AccDBWindow
             {
                 return;
             }
-            ListViewItem item = this.ListView1.Items.Add(strName, strBild);
+            ListViewItem item = new ListViewItem(strName, strBild);
             item.SubItems.Add(strBeschreibung);
             foreach (object datum in new object[] { geaendert, erstellt })
             {
@@ -207,6 +207,7 @@ namespace AccDBWindow
                 item.SubItems.Add(dt.ToString("g")).Tag = dt;
             }
             item.SubItems.Add(strTyp);
+            this.ListView1.Items.Add(item);
         }
 
         //DAO wirft einen Fehler, wo ein Objekt keine Beschreibung hat.

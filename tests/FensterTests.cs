@@ -54,6 +54,8 @@ namespace AccDBWindow.Tests
                 Assert.Equal(new[] { "Kunden", "Texte", "Lager", "Preise", "Artikel" }, Hilfe.Namen(f));
                 Hilfe.Ausloesen(f.ListView1, "OnColumnClick", new ColumnClickEventArgs(3));
                 Assert.Equal(new[] { "Artikel", "Preise", "Lager", "Texte", "Kunden" }, Hilfe.Namen(f));
+                f.btnRefresh.PerformClick();
+                Assert.Equal(new[] { "Artikel", "Preise", "Lager", "Texte", "Kunden" }, Hilfe.Namen(f));
             }
         }
 
