@@ -482,21 +482,25 @@ namespace AccDBWindow
         //Nach dem Ausschneiden wird das Original erst gelöscht, wenn die Kopie eingefügt ist.
         private void EinfuegenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (this.ObjektKopieren(this.kopieObjektTyp, this.strKopieName, "Einfügen") && this.bAusschneiden)
+            if (!this.ObjektKopieren(this.kopieObjektTyp, this.strKopieName, "Einfügen"))
+            {
+                return;
+            }
+            if (this.bAusschneiden)
             {
                 this.oAccess.DoCmd.DeleteObject(this.kopieObjektTyp, this.strKopieName);
                 this.strKopieName = "";
                 this.bAusschneiden = false;
-                this.ListeFuellen();
             }
+            this.ListeFuellen();
         }
 
         private void SpeichernunterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string strName = this.AusgewaehltesObjekt();
-            if (strName != null)
+            if (strName != null && this.ObjektKopieren(this.aktObjektTyp, strName, "Speichern unter"))
             {
-                this.ObjektKopieren(this.aktObjektTyp, strName, "Speichern unter");
+                this.ListeFuellen();
             }
         }
 
@@ -509,7 +513,6 @@ namespace AccDBWindow
                 return false;
             }
             this.oAccess.DoCmd.CopyObject("", strNeu, objektTyp, strName);
-            this.ListeFuellen();
             return true;
         }
 
