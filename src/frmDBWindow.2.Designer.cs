@@ -711,7 +711,6 @@ namespace AccDBWindow
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
-            this.CancelButton = this.btnNew;
             this.ClientSize = new System.Drawing.Size(980, 603);
             this.Controls.Add(this.SplitContainer1);
             this.Margin = new System.Windows.Forms.Padding(2);
